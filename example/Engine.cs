@@ -5,8 +5,9 @@ using UnityEngine;
 var component = new banner();
 var flags = BindingFlags.Instance | BindingFlags.NonPublic;
 typeof(banner).GetMethod("Start", flags).Invoke(component, null);
+var update = typeof(banner).GetMethod("Update", flags);
 while (Time.time < 5)
 {
     Time.time += 0.25f;
-    typeof(banner).GetMethod("Update", flags).Invoke(component, null);
+    update.Invoke(component, null);
 }
