@@ -1,13 +1,16 @@
-// Plays Unity's part: Start once, then Update every frame while Time.time moves on.
+// Plays Unity's part: Start once, Update every frame while Time.time moves on, then OnDestroy.
 using System.Reflection;
 using UnityEngine;
 
 var component = new banner();
-var flags = BindingFlags.Instance | BindingFlags.NonPublic;
-typeof(banner).GetMethod("Start", flags).Invoke(component, null);
-var update = typeof(banner).GetMethod("Update", flags);
+void Call(string name)
+{
+    typeof(banner).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(component, null);
+}
+Call("Start");
 while (Time.time < 5)
 {
     Time.time += 0.25f;
-    update.Invoke(component, null);
+    Call("Update");
 }
+Call("OnDestroy");

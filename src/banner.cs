@@ -40,4 +40,9 @@ public class banner : MonoBehaviour
             }
         }
     }
+
+    void OnDestroy()
+    {
+        reklamObjesi.Destroy();
+    }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity and the Google Mobile Ads plug-in: only what src/banner.cs calls.
+// Stand-in for Unity and the Google Mobile Ads plug-in.
 namespace UnityEngine
 {
     public class MonoBehaviour { }
@@ -31,5 +31,6 @@ namespace GoogleMobileAds.Api
         public void LoadAd(AdRequest request) { }
         public void Show() { System.Console.WriteLine("shown at " + UnityEngine.Time.time); }
         public void Hide() { System.Console.WriteLine("hidden at " + UnityEngine.Time.time); }
+        public void Destroy() { System.Console.WriteLine("destroyed"); }
     }
 }
